@@ -304,11 +304,6 @@ public sealed partial class TextCatalog : IGoogle2uDB {
         MENU_KEY_MOUSE_HORIZONTAL = 247,
         MENU_KEY_MOUSE_VERTICAL = 248,
         MENU_KEY_MOUSE_WHEEL = 249,
-        /// <summary>
-        /// The keypad digits 0 to 9 take the consecutive values 259 to 268. Because of this, a
-        /// digit d maps to MENU_KEY_KEYPAD_0 + d; for example, d = 7 gives 266. This holds only
-        /// while the run stays unbroken.
-        /// </summary>
         MENU_KEY_MOUSE_WHEEL_PLUS = 250,
         MENU_KEY_MOUSE_WHEEL_MINUS = 251,
         MENU_KEY_LEFT_MOUSE_BUTTON = 252,
@@ -319,6 +314,9 @@ public sealed partial class TextCatalog : IGoogle2uDB {
         MENU_KEY_MOUSE_BUTTON_6 = 257,
         MENU_KEY_MOUSE_BUTTON_7 = 258,
         /// <summary>
+        /// The keypad digits 0 to 9 take the consecutive values 259 to 268. Because of this, a
+        /// digit d maps to MENU_KEY_KEYPAD_0 + d; for example, d = 7 gives 266. This holds only
+        /// while the run stays unbroken.
         /// Arithmetic on the value works only across runs that are consecutive by construction. For
         /// example, the keypad digits qualify, and so do the inventory shortcuts at 368 to 371 and
         /// the treasure entries at 590 to 599.
@@ -442,15 +440,15 @@ public sealed partial class TextCatalog : IGoogle2uDB {
         MENU_SETTINGS_CONTROLMAP_FP_MAP = 365,
         MENU_SETTINGS_CONTROLMAP_FP_FLASHLIGHT = 366,
         MENU_SETTINGS_CONTROLMAP_FP_READCODEX = 367,
-        /// <summary>
-        /// The controls named in these entries match the vehicle prompts at 664 to 666. However,
-        /// each has its own value and is a separate entry.
-        /// </summary>
         MENU_SETTINGS_CONTROLMAP_FP_INVENTORYSHORTCUT1 = 368,
         MENU_SETTINGS_CONTROLMAP_FP_INVENTORYSHORTCUT2 = 369,
         MENU_SETTINGS_CONTROLMAP_FP_INVENTORYSHORTCUT3 = 370,
         MENU_SETTINGS_CONTROLMAP_FP_INVENTORYSHORTCUT4 = 371,
         MENU_SETTINGS_CONTROLMAP_FP_CROUCH = 372,
+        /// <summary>
+        /// The controls named in these entries match the vehicle prompts at 664 to 666. However,
+        /// each has its own value and is a separate entry.
+        /// </summary>
         MENU_SETTINGS_CONTROLMAP_CAR_THROTTLE = 373,
         MENU_SETTINGS_CONTROLMAP_CAR_BRAKE = 374,
         MENU_SETTINGS_CONTROLMAP_CAR_STEER = 375,
@@ -660,10 +658,6 @@ public sealed partial class TextCatalog : IGoogle2uDB {
         ITEM_CODEX_JOURNAL_SYLVIE_NAME = 561,
         ITEM_CODEX_JOURNAL_GISELE_NAME = 562,
         ITEM_CODEX_JOURNAL_INTIME_A_NAME = 563,
-        /// <summary>
-        /// The novel pages P1 to P4 take the values 573 to 576 in order. The page number p
-        /// therefore maps to 572 + p; for example, p = 3 gives 575.
-        /// </summary>
         ITEM_CODEX_MG_GILLES_MEDECIN_NAME = 564,
         ITEM_CODEX_MG_LETTER_TRASH_NAME = 565,
         ITEM_CODEX_MG_SAFE_CODE_NAME = 566,
@@ -673,6 +667,10 @@ public sealed partial class TextCatalog : IGoogle2uDB {
         ITEM_CODEX_NEWS_PAPER_A_NAME = 570,
         ITEM_CODEX_NEWS_PAPER_HOUSE_A_NAME = 571,
         ITEM_CODEX_PAPER_DESSIN_A_NAME = 572,
+        /// <summary>
+        /// The novel pages P1 to P4 take the values 573 to 576 in order. The page number p
+        /// therefore maps to 572 + p; for example, p = 3 gives 575.
+        /// </summary>
         ITEM_CODEX_PAPER_NOVEL_A_P1_NAME = 573,
         ITEM_CODEX_PAPER_NOVEL_A_P2_NAME = 574,
         ITEM_CODEX_PAPER_NOVEL_A_P3_NAME = 575,
@@ -714,14 +712,14 @@ public sealed partial class TextCatalog : IGoogle2uDB {
         ITEM_CODEX_JOURNAL_WENDIGO_NAME = 607,
         ITEM_CODEX_MANIFESTECOMM_NAME = 608,
         ITEM_CODEX_MYSTERIOUSB_NAME = 609,
-        /// <summary>
-        /// The prompt entries run from 615 to 666. The names for each input device come from the
-        /// MENU_KEY block, so a prompt entry holds only the name of the action.
-        /// </summary>
         LOADING_CONTEXT_LOCATION = 610,
         LOADING_LOADING_TITLE = 611,
         LOADING_LOADING_PRESS_ANY_KEY = 612,
         LOADING_BETA_MSG_TIP = 613,
+        /// <summary>
+        /// The prompt entries run from 615 to 666. The names for each input device come from the
+        /// MENU_KEY block, so a prompt entry holds only the name of the action.
+        /// </summary>
         PROMPT_CONTEXT_PROMPTNAME = 614,
         PROMPT_POLAROID_ZOOM = 615,
         PROMPT_POLAROID_PICTURE = 616,
